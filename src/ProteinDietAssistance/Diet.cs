@@ -28,7 +28,7 @@ namespace ProteinDietAssistance
         #region constuctors
         public Diet()
         {
-            filename = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\PDA\\diet.xml";
+            filename = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "PDA", "diet.xml");
         }
         #endregion
         #region methods

@@ -6,7 +6,7 @@ namespace ProteinDietAssistance
 {
     class Settings
     {
-        string filename = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\PDA\settings.xml";
+        string filename = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PDA", "settings.xml");
 
         public string languageCode;
         public int passwordRequired;
