@@ -410,19 +410,19 @@ namespace ProteinDietAssistance
                 output = "3rdPhaseUsualDay";
                 foreach (int celD in celebratoryDays)
                 {
-                    if ((int)date.DayOfWeek == celD + 1)
+                    if (((int)date.DayOfWeek + 6) % 7 == celD)
                     {
                         output = "celebratory";
                     }
                 }
-                if ((int)date.DayOfWeek == proteinDayThirdPhase + 1)
+                if (((int)date.DayOfWeek + 6) % 7 == proteinDayThirdPhase)
                 {
                     output = "protein";
                 }
             }
             else if (phase == 4)
             {
-                if ((int)date.DayOfWeek == proteinDayFourthPhase + 1)
+                if (((int)date.DayOfWeek + 6) % 7 == proteinDayFourthPhase)
                 {
                     output = "protein";
                 }

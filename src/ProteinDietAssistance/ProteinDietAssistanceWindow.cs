@@ -1197,7 +1197,7 @@ namespace ProteinDietAssistance
                 return;
             }
             string[] splits = listBox1.SelectedItem.ToString().Split('(');
-            DateTime editedTeas = Convert.ToDateTime(splits[0]).Date;
+            DateTime editedTeas = DateTime.ParseExact(splits[0].Trim(), "dd MM yyyy", null).Date;
             diaryCalendar.Value = editedTeas;
         }
 
