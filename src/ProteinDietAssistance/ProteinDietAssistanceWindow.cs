@@ -28,7 +28,7 @@ namespace ProteinDietAssistance
         {
             int version = 1;
             WebClient client = new WebClient();
-            String url = "ftp://updates.example/whatever.txt";
+            String url = Properties.Settings.Default.updateUrl;
             client.Credentials = new NetworkCredential("FTP_USER_PLACEHOLDER", "FTP_PASSWORD_PLACEHOLDER");
             try
             {
