@@ -847,6 +847,7 @@ namespace ProteinDietAssistance
         }
         private void acceptButPassChange_Click(object sender, EventArgs e)
         {
+            if (String.IsNullOrEmpty(settings.password) == false) { oldPassTB_TextChanged(oldPassTB, e); }
             if ((String.IsNullOrEmpty(errorProvider1.GetError(oldPassTB))) && (String.IsNullOrEmpty(errorProvider2.GetError(newPassTB))) && (String.IsNullOrEmpty(errorProvider3.GetError(confPassTB))))
             {
                 settings.savePass(newPassTB.Text);
