@@ -176,7 +176,7 @@ namespace ProteinDietAssistance
                 Dictionary<string, string> dict2 = nutes.ToDictionary(o => o.date, o => o.note);
                 foreach (KeyValuePair<string, string> rec in dict)
                 {
-                    diet.Add(Convert.ToDateTime(rec.Key), Double.Parse(rec.Value));
+                    diet.Add(Convert.ToDateTime(rec.Key), Double.Parse(rec.Value, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 foreach (KeyValuePair<string, string> note in dict2)
                 {

@@ -1,6 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -136,6 +139,22 @@ namespace ProteinDietAssistance.Tests
             list.SelectedIndex = 0;
             Assert.Equal(day, Get<DateTimePicker>("diaryCalendar").Value.Date);
             Assert.Equal("82", Text("diaryWeightTextBox"));
+
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
+            try
+            {
+                Directory.Delete(Folder, true);
+                Start();
+                Weigh(today, "80,5");
+                Start();
+                Call("diaryButton_Click");
+                Assert.Equal("80,5", Text("diaryWeightTextBox"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -226,6 +245,12 @@ namespace ProteinDietAssistance.Tests
 
             Call("editPassBut_Click");
             Type("oldPassTB", "abd");
+            Type("newPassTB", "xyz");
+            Type("confPassTB", "xyz");
+            Call("acceptButPassChange_Click");
+            Assert.Equal("The old password is wrong. ", Message());
+            Call("mbOK_Click");
+            Call("editPassBut_Click");
             Type("newPassTB", "xyz");
             Type("confPassTB", "xyz");
             Call("acceptButPassChange_Click");
