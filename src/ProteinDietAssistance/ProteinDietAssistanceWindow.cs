@@ -81,56 +81,56 @@ namespace ProteinDietAssistance
             }
             if (settings.languageCode == "pl")
             {
-                a1 = Properties.Resources.pl11;
-                a2 = Properties.Resources.pl12;
-                b1 = Properties.Resources.pl21;
-                b2 = Properties.Resources.pl22;
-                c1 = Properties.Resources.pl31;
-                c2 = Properties.Resources.pl32;
-                d1 = Properties.Resources.pl41;
-                d2 = Properties.Resources.pl42;
-                e1 = Properties.Resources.pl51;
-                e2 = Properties.Resources.pl52;
-                f1 = Properties.Resources.pl61;
-                f2 = Properties.Resources.pl62;
+                dietUp = Properties.Resources.pl11;
+                dietHigh = Properties.Resources.pl12;
+                diaryUp = Properties.Resources.pl21;
+                diaryHigh = Properties.Resources.pl22;
+                statisticsUp = Properties.Resources.pl31;
+                statisticsHigh = Properties.Resources.pl32;
+                chartUp = Properties.Resources.pl41;
+                chartHigh = Properties.Resources.pl42;
+                settingsUp = Properties.Resources.pl51;
+                settingsHigh = Properties.Resources.pl52;
+                exitUp = Properties.Resources.pl61;
+                exitHigh = Properties.Resources.pl62;
             }
             else if (settings.languageCode == "en")
             {
-                a1 = Properties.Resources.en11;
-                a2 = Properties.Resources.en12;
-                b1 = Properties.Resources.en21;
-                b2 = Properties.Resources.en22;
-                c1 = Properties.Resources.en31;
-                c2 = Properties.Resources.en32;
-                d1 = Properties.Resources.en41;
-                d2 = Properties.Resources.en42;
-                e1 = Properties.Resources.en51;
-                e2 = Properties.Resources.en52;
-                f1 = Properties.Resources.en61;
-                f2 = Properties.Resources.en62;
+                dietUp = Properties.Resources.en11;
+                dietHigh = Properties.Resources.en12;
+                diaryUp = Properties.Resources.en21;
+                diaryHigh = Properties.Resources.en22;
+                statisticsUp = Properties.Resources.en31;
+                statisticsHigh = Properties.Resources.en32;
+                chartUp = Properties.Resources.en41;
+                chartHigh = Properties.Resources.en42;
+                settingsUp = Properties.Resources.en51;
+                settingsHigh = Properties.Resources.en52;
+                exitUp = Properties.Resources.en61;
+                exitHigh = Properties.Resources.en62;
             }
             else
             {
-                a1 = Properties.Resources.en11;
-                a2 = Properties.Resources.en12;
-                b1 = Properties.Resources.en21;
-                b2 = Properties.Resources.en22;
-                c1 = Properties.Resources.en31;
-                c2 = Properties.Resources.en32;
-                d1 = Properties.Resources.en41;
-                d2 = Properties.Resources.en42;
-                e1 = Properties.Resources.en51;
-                e2 = Properties.Resources.en52;
-                f1 = Properties.Resources.en61;
-                f2 = Properties.Resources.en62;
+                dietUp = Properties.Resources.en11;
+                dietHigh = Properties.Resources.en12;
+                diaryUp = Properties.Resources.en21;
+                diaryHigh = Properties.Resources.en22;
+                statisticsUp = Properties.Resources.en31;
+                statisticsHigh = Properties.Resources.en32;
+                chartUp = Properties.Resources.en41;
+                chartHigh = Properties.Resources.en42;
+                settingsUp = Properties.Resources.en51;
+                settingsHigh = Properties.Resources.en52;
+                exitUp = Properties.Resources.en61;
+                exitHigh = Properties.Resources.en62;
                 messageBox("Not able to load files. Contact LANLETOR.");
             }
-            dietButton.Image = a1;
-            diaryButton.Image = b1;
-            statisticsButton.Image = c1;
-            chartButton.Image = d1;
-            settingsButton.Image = e1;
-            exitButton.Image = f1;
+            dietButton.Image = dietUp;
+            diaryButton.Image = diaryUp;
+            statisticsButton.Image = statisticsUp;
+            chartButton.Image = chartUp;
+            settingsButton.Image = settingsUp;
+            exitButton.Image = exitUp;
         }
         private void messageBox(string error)
         {
@@ -149,20 +149,20 @@ namespace ProteinDietAssistance
         private void buttonBack_MouseLeave(object sender, EventArgs e) { buttonBack.Image = ProteinDietAssistance.Properties.Resources.backUp; helpLabel.Text = ""; }
         private void dietButton_MouseEnter(object sender, EventArgs e)
         {
-            dietButton.Image = a2;
+            dietButton.Image = dietHigh;
             helpLabel.Text = language.menuTipDiet;
         }
-        private void dietButton_MouseLeave(object sender, EventArgs e) { dietButton.Image = a1; helpLabel.Text = ""; }
-        private void diaryButton_MouseEnter(object sender, EventArgs e) { diaryButton.Image = b2; helpLabel.Text = language.menuTipUpdate; }
-        private void diaryButton_MouseLeave(object sender, EventArgs e) { diaryButton.Image = b1; helpLabel.Text = ""; }
-        private void statisticsButton_MouseEnter(object sender, EventArgs e) { statisticsButton.Image = c2; helpLabel.Text = language.menuTipStatistics; }
-        private void statisticsButton_MouseLeave(object sender, EventArgs e) { statisticsButton.Image = c1; helpLabel.Text = ""; }
-        private void chartButton_MouseEnter(object sender, EventArgs e) { chartButton.Image = d2; helpLabel.Text = language.menuTipChart; }
-        private void chartButton_MouseLeave(object sender, EventArgs e) { chartButton.Image = d1; helpLabel.Text = ""; }
-        private void settingsButton_MouseEnter(object sender, EventArgs e) { settingsButton.Image = e2; helpLabel.Text = language.menuTipSettings; }
-        private void settingsButton_MouseLeave(object sender, EventArgs e) { settingsButton.Image = e1; helpLabel.Text = ""; }
-        private void exitButton_MouseEnter(object sender, EventArgs e) { exitButton.Image = f2; helpLabel.Text = language.menuTipExit; }
-        private void exitButton_MouseLeave(object sender, EventArgs e) { exitButton.Image = f1; helpLabel.Text = ""; }
+        private void dietButton_MouseLeave(object sender, EventArgs e) { dietButton.Image = dietUp; helpLabel.Text = ""; }
+        private void diaryButton_MouseEnter(object sender, EventArgs e) { diaryButton.Image = diaryHigh; helpLabel.Text = language.menuTipUpdate; }
+        private void diaryButton_MouseLeave(object sender, EventArgs e) { diaryButton.Image = diaryUp; helpLabel.Text = ""; }
+        private void statisticsButton_MouseEnter(object sender, EventArgs e) { statisticsButton.Image = statisticsHigh; helpLabel.Text = language.menuTipStatistics; }
+        private void statisticsButton_MouseLeave(object sender, EventArgs e) { statisticsButton.Image = statisticsUp; helpLabel.Text = ""; }
+        private void chartButton_MouseEnter(object sender, EventArgs e) { chartButton.Image = chartHigh; helpLabel.Text = language.menuTipChart; }
+        private void chartButton_MouseLeave(object sender, EventArgs e) { chartButton.Image = chartUp; helpLabel.Text = ""; }
+        private void settingsButton_MouseEnter(object sender, EventArgs e) { settingsButton.Image = settingsHigh; helpLabel.Text = language.menuTipSettings; }
+        private void settingsButton_MouseLeave(object sender, EventArgs e) { settingsButton.Image = settingsUp; helpLabel.Text = ""; }
+        private void exitButton_MouseEnter(object sender, EventArgs e) { exitButton.Image = exitHigh; helpLabel.Text = language.menuTipExit; }
+        private void exitButton_MouseLeave(object sender, EventArgs e) { exitButton.Image = exitUp; helpLabel.Text = ""; }
         private void exitButton_Click(object sender, EventArgs e) { Close(); }
 
         private void hideAllPanels()
