@@ -182,20 +182,10 @@ namespace ProteinDietAssistance
             todayL.Text = language.today;
             tommorowL.Text = language.tomorrow;
             string name = settings.name;
-            DateTime line1 = DateTime.Now.Date;
-            DateTime line2;
-            TimeSpan line3;
-            if (currentDiet.firstPhase.HasValue)
-            {
-                line1 = DateTime.Now.Date;
-                line2 = Convert.ToDateTime(currentDiet.firstPhase);
-                line3 = line1 - line2;
-                int line4 = Int32.Parse(line3.TotalDays.ToString());
-            }
-            string tl = currentDiet.dayKind(DateTime.Now.Date);
-            int ph = currentDiet.phase(DateTime.Now.AddDays(1).Date);
-            int phh = currentDiet.phase(DateTime.Now.Date);
-            string tll = currentDiet.dayKind(DateTime.Now.AddDays(1).Date);
+            string todayKind = currentDiet.dayKind(DateTime.Now.Date);
+            int tomorrowPhase = currentDiet.phase(DateTime.Now.AddDays(1).Date);
+            int todayPhase = currentDiet.phase(DateTime.Now.Date);
+            string tomorrowKind = currentDiet.dayKind(DateTime.Now.AddDays(1).Date);
             string start = "";
             if (!String.IsNullOrEmpty(name))
             {
@@ -205,22 +195,22 @@ namespace ProteinDietAssistance
             {
                 start = language.hello + language.hello2 + DateTime.Now.Date.ToString("dd MMMM yyyy") + "\n" + language.customization;
             }
-            if (phh != 0)
+            if (todayPhase != 0)
             {
                 todayL.Show();
                 todayD.Show();
-                todayD.Text = language.phaseLabel + " " + phh + " - " + dayKindName(tl);
+                todayD.Text = language.phaseLabel + " " + todayPhase + " - " + dayKindName(todayKind);
             }
             else
             {
                 todayL.Hide();
                 todayD.Hide();
             }
-            if (ph != 0)
+            if (tomorrowPhase != 0)
             {
                 tommorowL.Show();
                 tommorowD.Show();
-                tommorowD.Text = language.phaseLabel + " " + ph + " - " + dayKindName(tll);
+                tommorowD.Text = language.phaseLabel + " " + tomorrowPhase + " - " + dayKindName(tomorrowKind);
             }
             else
             {
@@ -349,28 +339,28 @@ namespace ProteinDietAssistance
             string stat4msg = "";
             string stat5msg = "";
 
-            DateTime line1 = DateTime.Now.Date;
-            DateTime line2 = Convert.ToDateTime(currentDiet.firstPhase);
-            TimeSpan line3;
-            line3 = line1 - line2;
-            int line4 = Int32.Parse(line3.TotalDays.ToString()) + 1;
-            if ((currentDiet.firstPhase.HasValue) && (line4 > 0))
+            DateTime today = DateTime.Now.Date;
+            DateTime dietStart = Convert.ToDateTime(currentDiet.firstPhase);
+            TimeSpan sinceStart;
+            sinceStart = today - dietStart;
+            int dietDay = Int32.Parse(sinceStart.TotalDays.ToString()) + 1;
+            if ((currentDiet.firstPhase.HasValue) && (dietDay > 0))
             {
-                stat1msg = language.dietStartLabel + line2.Date.ToString("dd MMMM yyyy") + language.dietDayLabel + line4;
+                stat1msg = language.dietStartLabel + dietStart.Date.ToString("dd MMMM yyyy") + language.dietDayLabel + dietDay;
             }
             else
             {
                 stat1msg = language.noDates;
             }
-            double aim = 0;
+            double lastWeight = 0;
             double startweight = 0;
-            bool pusher = false;
+            bool weightFound = false;
             foreach (KeyValuePair<DateTime, double> pair in currentDiet.diet)
             {
                 if (pair.Value > 0)
                 {
                     startweight = pair.Value;
-                    pusher = true;
+                    weightFound = true;
                     break;
                 }
             }
@@ -378,18 +368,16 @@ namespace ProteinDietAssistance
             {
                 if (pair.Value > 0)
                 {
-                    aim = pair.Value;
+                    lastWeight = pair.Value;
                 }
             }
-            if (pusher)
+            if (weightFound)
             {
-                double weightone = startweight;
-                double weighttwo = aim;
-                double theresult = weightone - weighttwo;
+                double weightChange = startweight - lastWeight;
                 double wannaloose = 0;
                 if (currentDiet.aimWeight > 0)
                 {
-                    wannaloose = weighttwo - currentDiet.aimWeight;
+                    wannaloose = lastWeight - currentDiet.aimWeight;
                 }
                 else
                 {
@@ -399,37 +387,37 @@ namespace ProteinDietAssistance
                 {
                     wannaloose = -wannaloose;
                 }
-                if (theresult < 0)
+                if (weightChange < 0)
                 {
-                    theresult = -theresult;
+                    weightChange = -weightChange;
                 }
-                stat3msg = language.startWeight + weightone.ToString("0.00") + " " + settings.unit + "\n";
-                if (weighttwo == weightone)
+                stat3msg = language.startWeight + startweight.ToString("0.00") + " " + settings.unit + "\n";
+                if (lastWeight == startweight)
                 {
                     stat4msg = (language.same) + "\n";
                 }
                 else
                 {
-                    if (weighttwo < weightone)
+                    if (lastWeight < startweight)
                     {
-                        stat4msg = (language.lost + theresult.ToString("0.00") + " " + settings.unit + "\n");
+                        stat4msg = (language.lost + weightChange.ToString("0.00") + " " + settings.unit + "\n");
                     }
-                    if (weighttwo > weightone)
+                    if (lastWeight > startweight)
                     {
-                        stat4msg = (language.gained + theresult.ToString("0.00") + " " + settings.unit + "\n");
+                        stat4msg = (language.gained + weightChange.ToString("0.00") + " " + settings.unit + "\n");
                     }
                 }
                 if (currentDiet.aimWeight > 0)
                 {
-                    if ((weighttwo > (currentDiet.aimWeight - 0.5)) && (weighttwo < (currentDiet.aimWeight + 0.5)))
+                    if ((lastWeight > (currentDiet.aimWeight - 0.5)) && (lastWeight < (currentDiet.aimWeight + 0.5)))
                     {
                         stat5msg = (language.aimApproached);
                     }
-                    else if (weighttwo < currentDiet.aimWeight)
+                    else if (lastWeight < currentDiet.aimWeight)
                     {
                         stat5msg = (language.forApproach + currentDiet.aimWeight.ToString("0.00") + " " + settings.unit + language.haveToGain + wannaloose.ToString("0.00") + " " + settings.unit);
                     }
-                    else if (weighttwo > currentDiet.aimWeight)
+                    else if (lastWeight > currentDiet.aimWeight)
                     {
                         stat5msg = (language.forApproach + currentDiet.aimWeight.ToString("0.00") + " " + settings.unit + language.haveToLoose + wannaloose.ToString("0.00") + " " + settings.unit);
                     }
@@ -599,16 +587,16 @@ namespace ProteinDietAssistance
             edit2PB.Hide();
             edit3PB.Hide();
             edit4PB.Hide();
-            DateTime plusmin = new DateTime(1990, 12, 31);
-            DateTime plusmax = new DateTime(2100, 06, 06);
-            p1datePicker.MinDate = plusmin;
-            p1datePicker.MaxDate = plusmax;
-            p2Dpicker.MinDate = plusmin;
-            p2Dpicker.MaxDate = plusmax;
-            p3DPicker.MinDate = plusmin;
-            p3DPicker.MaxDate = plusmax;
-            p4DPicker.MinDate = plusmin;
-            p4DPicker.MaxDate = plusmax;
+            DateTime pickerMin = new DateTime(1990, 12, 31);
+            DateTime pickerMax = new DateTime(2100, 06, 06);
+            p1datePicker.MinDate = pickerMin;
+            p1datePicker.MaxDate = pickerMax;
+            p2Dpicker.MinDate = pickerMin;
+            p2Dpicker.MaxDate = pickerMax;
+            p3DPicker.MinDate = pickerMin;
+            p3DPicker.MaxDate = pickerMax;
+            p4DPicker.MinDate = pickerMin;
+            p4DPicker.MaxDate = pickerMax;
             if (currentDiet.firstPhase.HasValue)
             {
                 p2Dpicker.MinDate = Convert.ToDateTime(currentDiet.firstPhase).AddDays(1);
@@ -1002,7 +990,7 @@ namespace ProteinDietAssistance
             if (currentDiet.secondPhase.HasValue)
             {
                 p2Dpicker.Value = Convert.ToDateTime(currentDiet.secondPhase);
-                amplPick.Value = (Decimal)currentDiet.amplitude;
+                amplPick.Value = currentDiet.amplitude;
             }
             else
             {
@@ -1198,8 +1186,8 @@ namespace ProteinDietAssistance
                 return;
             }
             string[] splits = listBox1.SelectedItem.ToString().Split('(');
-            DateTime editedTeas = DateTime.ParseExact(splits[0].Trim(), "dd MM yyyy", null).Date;
-            diaryCalendar.Value = editedTeas;
+            DateTime editedDay = DateTime.ParseExact(splits[0].Trim(), "dd MM yyyy", null).Date;
+            diaryCalendar.Value = editedDay;
         }
 
         private void linkLabel1_MouseEnter_1(object sender, EventArgs e) { helpLabel.Text = language.helper12; }
