@@ -85,46 +85,46 @@ namespace ProteinDietAssistance
                             {
                                 aim = c.Element("aim").Value
                             };
-                foreach (var aime in diets)
+                foreach (var aimEntry in diets)
                 {
                     try
                     {
-                        aimWeight = Double.Parse(aime.aim);
+                        aimWeight = Double.Parse(aimEntry.aim);
                     }
                     catch
                     {
                         aimWeight = 0.00;
                     }
                 }
-                foreach (var phased in phases)
+                foreach (var phaseDates in phases)
                 {
-                    if (phased.first != "")
+                    if (phaseDates.first != "")
                     {
-                        firstPhase = Convert.ToDateTime(phased.first);
+                        firstPhase = Convert.ToDateTime(phaseDates.first);
                     }
                     else
                     {
                         firstPhase = null;
                     }
-                    if (phased.second != "")
+                    if (phaseDates.second != "")
                     {
-                        secondPhase = Convert.ToDateTime(phased.second);
+                        secondPhase = Convert.ToDateTime(phaseDates.second);
                     }
                     else
                     {
                         secondPhase = null;
                     }
-                    if (phased.third != "")
+                    if (phaseDates.third != "")
                     {
-                        thirdPhase = Convert.ToDateTime(phased.third);
+                        thirdPhase = Convert.ToDateTime(phaseDates.third);
                     }
                     else
                     {
                         thirdPhase = null;
                     }
-                    if (phased.fourth != "")
+                    if (phaseDates.fourth != "")
                     {
-                        fourthPhase = Convert.ToDateTime(phased.fourth);
+                        fourthPhase = Convert.ToDateTime(phaseDates.fourth);
                     }
                     else
                     {
@@ -132,17 +132,17 @@ namespace ProteinDietAssistance
                     }
                     if (secondPhase != null)
                     {
-                        amplitude = Int32.Parse(phased.amplit);
+                        amplitude = Int32.Parse(phaseDates.amplit);
                     }
                     if (thirdPhase != null)
                     {
-                        celebratoryDays[0] = Int32.Parse(phased.celDay1);
-                        celebratoryDays[1] = Int32.Parse(phased.celDay2);
-                        proteinDayThirdPhase = Int32.Parse(phased.prot3);
+                        celebratoryDays[0] = Int32.Parse(phaseDates.celDay1);
+                        celebratoryDays[1] = Int32.Parse(phaseDates.celDay2);
+                        proteinDayThirdPhase = Int32.Parse(phaseDates.prot3);
                     }
                     if (fourthPhase != null)
                     {
-                        proteinDayFourthPhase = Int32.Parse(phased.prot4);
+                        proteinDayFourthPhase = Int32.Parse(phaseDates.prot4);
                     }
 
                 }
@@ -167,20 +167,20 @@ namespace ProteinDietAssistance
                                 weight = c.Element("weight").Value
                             };
                 Dictionary<string, string> dict = diary.ToDictionary(o => o.date, o => o.weight);
-                var nutes = from c in xDoc.Descendants("ne")
+                var noteEntries = from c in xDoc.Descendants("ne")
                             select new
                             {
                                 date = c.Element("date").Value,
                                 note = c.Element("note").Value
                             };
-                Dictionary<string, string> dict2 = nutes.ToDictionary(o => o.date, o => o.note);
+                Dictionary<string, string> dict2 = noteEntries.ToDictionary(o => o.date, o => o.note);
                 foreach (KeyValuePair<string, string> rec in dict)
                 {
                     diet.Add(Convert.ToDateTime(rec.Key), Double.Parse(rec.Value, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 foreach (KeyValuePair<string, string> note in dict2)
                 {
-                    notes.Add(Convert.ToDateTime(note.Key), note.Value.ToString());
+                    notes.Add(Convert.ToDateTime(note.Key), note.Value);
                 }
             }
             catch
@@ -208,7 +208,7 @@ namespace ProteinDietAssistance
 
             return myError; ;
         }
-        public string saveSecondPhase(DateTime date, int amplituder)
+        public string saveSecondPhase(DateTime date, int newAmplitude)
         {
             string myError = "";
             try
@@ -218,8 +218,8 @@ namespace ProteinDietAssistance
                 phaseDates.Element("second").SetValue(date.ToString());
                 secondPhase = date;
                 XElement amplitude = xDoc.Descendants("phaseDates").Select(p => p).Single();
-                amplitude.Element("amplitudeSec").SetValue(amplituder);
-                this.amplitude = amplituder;
+                amplitude.Element("amplitudeSec").SetValue(newAmplitude);
+                this.amplitude = newAmplitude;
                 xDoc.Save(filename);
             }
             catch

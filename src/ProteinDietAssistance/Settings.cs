@@ -62,10 +62,10 @@ namespace ProteinDietAssistance
             {
                 XDocument doc = XDocument.Load(filename);
 
-                XElement tasks = doc.Descendants("settings").Select(
+                XElement settings = doc.Descendants("settings").Select(
                     p => p).Single();
 
-                tasks.Element("language").SetValue(newLanguageCode);
+                settings.Element("language").SetValue(newLanguageCode);
 
                 languageCode = newLanguageCode;
 
@@ -87,10 +87,10 @@ namespace ProteinDietAssistance
             {
                 XDocument doc = XDocument.Load(filename);
 
-                XElement tasks = doc.Descendants("settings").Select(
+                XElement settings = doc.Descendants("settings").Select(
                     p => p).Single();
 
-                tasks.Element("passwordrequired").SetValue(req);
+                settings.Element("passwordrequired").SetValue(req);
 
                 passwordRequired = req;
 
@@ -122,10 +122,10 @@ namespace ProteinDietAssistance
 
                 XDocument doc = XDocument.Load(filename);
 
-                XElement tasks = doc.Descendants("settings").Select(
+                XElement settings = doc.Descendants("settings").Select(
                     p => p).Single();
 
-                tasks.Element("password").SetValue(shifted);
+                settings.Element("password").SetValue(shifted);
 
                 doc.Save(filename);
             }
@@ -145,10 +145,10 @@ namespace ProteinDietAssistance
             {
                 XDocument doc = XDocument.Load(filename);
 
-                XElement tasks = doc.Descendants("settings").Select(
+                XElement settings = doc.Descendants("settings").Select(
                     p => p).Single();
 
-                tasks.Element("unit").SetValue(newUnit);
+                settings.Element("unit").SetValue(newUnit);
 
                 unit = newUnit;
 
@@ -170,10 +170,10 @@ namespace ProteinDietAssistance
             {
                 XDocument doc = XDocument.Load(filename);
 
-                XElement tasks = doc.Descendants("settings").Select(
+                XElement settings = doc.Descendants("settings").Select(
                     p => p).Single();
 
-                tasks.Element("name").SetValue(newName);
+                settings.Element("name").SetValue(newName);
 
                 name = newName;
 
