@@ -55,6 +55,10 @@ namespace ProteinDietAssistance
             {
                 helpLabel.Text = "";
             }
+            finally
+            {
+                client.Dispose();
+            }
         }
         private void setupProgram()
         {
